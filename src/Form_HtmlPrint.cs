@@ -97,8 +97,7 @@ namespace EvnoMex
             openFileDialog_FileIn.FileName = textBox_NameIn.Text.Length > 0 ? textBox_NameIn.Text : "*.html";
 
             // display message in status bar
-            string tempString = "Opening html file ...";
-            toolStripStatusLabel_Res11ReadShell.Text = tempString;
+            toolStripStatusLabel_Res11ReadShell.Text = "Opening html file ...";
             openFileDialog_FileIn.DefaultExt = ".html";
 
             // open dialog
@@ -126,8 +125,7 @@ namespace EvnoMex
             }
             else
             {
-                tempString = "Input html file operation canceled";
-                toolStripStatusLabel_Res11ReadShell.Text = tempString;
+                toolStripStatusLabel_Res11ReadShell.Text = "Input html file operation canceled";
             }
 
             _okChanging = false;
