@@ -118,7 +118,7 @@ namespace EvnoMex
                 toolStripStatusLabel_Res11ReadShell.Text =  "Input file specified. Displaying the html plots may take several seconds.";
 
                 // display the HTML files
-                EvnoMex.Form_HtmlViewer.NewHtmlViewer(openFileDialog_FileIn.FileName, 0, new System.Drawing.Size(int.MinValue, int.MinValue), false);
+                Form_HtmlViewer.NewHtmlViewer(openFileDialog_FileIn.FileName, 0, new System.Drawing.Size(int.MinValue, int.MinValue), false);
                 // Counted only when a file is opened, not when the dialog is cancelled.
                 _UT.nExecutions++;
                             
